@@ -187,9 +187,6 @@ namespace Pelmevia.Cloud.Inventory.API
             {
                 SaveRequestJSONBodyToFile(request);
             }
-
-            //ensure each new request description is empty to begin with
-            RequestDescription = "";
         }
 
         protected virtual void PrepareRequest(HttpClient client, HttpRequestMessage request, System.Text.StringBuilder urlBuilder)
@@ -207,6 +204,9 @@ namespace Pelmevia.Cloud.Inventory.API
             {
                 SaveJSONResponseToFile(response);
             }
+
+            //ensure each new request description is empty to begin with
+            RequestDescription = "";
             if (response != null && response.Content?.Headers?.ContentLength == 0 && response?.StatusCode == HttpStatusCode.OK)
             {
                 var headers = response?.Headers?.WwwAuthenticate;
@@ -408,6 +408,10 @@ namespace Pelmevia.Cloud.Inventory.API
                         request.Method = new HttpMethod(verb);
                         request.Headers.Accept.Add(new MediaTypeWithQualityHeaderValue(mediaType));
                         request.RequestUri = new Uri(uri, UriKind.RelativeOrAbsolute);
+                        if (preInvocationCallback != null)
+                        {
+                            preInvocationCallback(client, request, content.Headers);
+                        }
                         using (var response = await client.SendAsync(request, HttpCompletionOption.ResponseHeadersRead, cancellationToken ?? CancellationToken.None))
                         {
                             responseData = await response.Content.ReadAsStringAsync();

@@ -294,19 +294,19 @@ namespace Pelmevia.Cloud.Inventory.API
         public string OrderStatusReasonCode { get; set; }
 
         [Newtonsoft.Json.JsonProperty("ShipToContact", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public AddressInfo ShipToContact { get; set; }
+        public AddressModel ShipToContact { get; set; }
 
         [Newtonsoft.Json.JsonProperty("BillToContact", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public AddressInfo BillToContact { get; set; }
+        public AddressModel BillToContact { get; set; }
 
         [Newtonsoft.Json.JsonProperty("PickOrderLines", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.Generic.List<PickOrderLineInfo> PickOrderLines { get; set; }
 
         [Newtonsoft.Json.JsonProperty("PickOrderNotes", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.Collections.Generic.List<NoteInfo> PickOrderNotes { get; set; }
+        public System.Collections.Generic.List<NoteModel> PickOrderNotes { get; set; }
 
         [Newtonsoft.Json.JsonProperty("CustomFields", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.Collections.Generic.List<DcfValueInfo> CustomFields { get; set; }
+        public System.Collections.Generic.List<DcfValueModel> CustomFields { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.1.21.0 (Newtonsoft.Json v13.0.0.0)")]

@@ -143,31 +143,31 @@ namespace Pelmevia.Cloud.Inventory.API
         public string VendorFaxNumber { get; set; }
         
         [Newtonsoft.Json.JsonProperty("Addresses", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.Collections.Generic.List<AddressInfo> Addresses { get; set; }
+        public System.Collections.Generic.List<AddressModel> Addresses { get; set; }
         
         [Newtonsoft.Json.JsonProperty("ContactCell", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public PhoneInfo ContactCell { get; set; }
+        public PhoneModel ContactCell { get; set; }
         
         [Newtonsoft.Json.JsonProperty("ContactFax", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public PhoneInfo ContactFax { get; set; }
+        public PhoneModel ContactFax { get; set; }
         
         [Newtonsoft.Json.JsonProperty("ContactPhone", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public PhoneInfo ContactPhone { get; set; }
+        public PhoneModel ContactPhone { get; set; }
         
         [Newtonsoft.Json.JsonProperty("Phone", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public PhoneInfo Phone { get; set; }
+        public PhoneModel Phone { get; set; }
         
         [Newtonsoft.Json.JsonProperty("Fax", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public PhoneInfo Fax { get; set; }
+        public PhoneModel Fax { get; set; }
         
         [Newtonsoft.Json.JsonProperty("VendorNote", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string VendorNote { get; set; }
         
         [Newtonsoft.Json.JsonProperty("VendorNotes", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.Collections.Generic.List<NoteInfo> VendorNotes { get; set; }
+        public System.Collections.Generic.List<NoteModel> VendorNotes { get; set; }
         
         [Newtonsoft.Json.JsonProperty("CustomFields", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.Collections.Generic.List<DcfValueInfo> CustomFields { get; set; }
+        public System.Collections.Generic.List<DcfValueModel> CustomFields { get; set; }
         
         [Newtonsoft.Json.JsonProperty("AttachmentsToAdd", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.Generic.List<string> AttachmentsToAdd { get; set; }

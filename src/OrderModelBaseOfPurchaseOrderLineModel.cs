@@ -116,7 +116,7 @@ namespace Pelmevia.Cloud.Inventory.API
         public System.Collections.Generic.List<int> AttachmentIdsToDelete { get; set; }
 
         [Newtonsoft.Json.JsonProperty("AttachmentNames", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.Collections.Generic.List<AttachmentModel> AttachmentNames { get; set; }
+        public System.Collections.Generic.List<KeyValuePairOfStringAndString> AttachmentNames { get; set; }
 
         [Newtonsoft.Json.JsonProperty("CustomFields", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.Generic.List<DcfValueModel> CustomFields { get; set; }

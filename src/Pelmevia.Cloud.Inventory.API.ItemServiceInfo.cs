@@ -50,7 +50,7 @@ namespace Pelmevia.Cloud.Inventory.API
         public System.Collections.Generic.List<Pelmevia.Cloud.Inventory.API.ItemVendorInfo> ItemVendorInfo { get; set; }
         
         [Newtonsoft.Json.JsonPropertyAttribute("CustomFields", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.Collections.Generic.List<Pelmevia.Cloud.Inventory.API.DcfValueInfo> CustomFields { get; set; }
+        public System.Collections.Generic.List<Pelmevia.Cloud.Inventory.API.DcfValueModel> CustomFields { get; set; }
     
     }
 

@@ -29,7 +29,7 @@ namespace Pelmevia.Cloud.Inventory.API
         public bool PreferredVendor { get; set; }
         
         [Newtonsoft.Json.JsonPropertyAttribute("VendorNotes", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.Collections.Generic.List<Pelmevia.Cloud.Inventory.API.NoteInfo> VendorNotes { get; set; }
+        public System.Collections.Generic.List<Pelmevia.Cloud.Inventory.API.NoteModel> VendorNotes { get; set; }
     
     }
 

@@ -9,7 +9,7 @@ namespace Pelmevia.Cloud.Inventory.API
     public class PelmeviaResultOfPurchaseOrderInfo
     {
         [Newtonsoft.Json.JsonProperty("Data", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public PurchaseOrderInfo Data { get; set; }
+        public PurchaseOrderModel Data { get; set; }
 
         [Newtonsoft.Json.JsonProperty("Messages", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public System.Collections.Generic.List<WtResult> Messages { get; set; }

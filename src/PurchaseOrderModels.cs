@@ -88,7 +88,7 @@ namespace Pelmevia.Cloud.Inventory.API
         public decimal TotalCost { get; set; }
     
         [Newtonsoft.Json.JsonProperty("CustomFields", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.Collections.Generic.List<DcfValueInfo> CustomFields { get; set; }
+        public System.Collections.Generic.List<DcfValueModel> CustomFields { get; set; }
     
         [Newtonsoft.Json.JsonProperty("Accrual", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public decimal? Accrual { get; set; }
