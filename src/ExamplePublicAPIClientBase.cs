@@ -70,7 +70,7 @@ namespace Pelmevia.Cloud.Inventory.API
                         if (!retryState.shouldRetryTask)
                         {
                             TimeSpan tsSleep = GetOverloadSleepTimeSpan(innerEx);
-                            Console.WriteLine(string.Format("Your Public Api demonstration has been throttled. Total delay is {0} seconds...", tsSleep.Seconds));
+                            Console.WriteLine(string.Format("Your Public Api demonstration has been throttled. Total delay is {0} seconds...", tsSleep.TotalSeconds));
                             long fullReset = (long)Math.Ceiling(tsSleep.TotalSeconds) * 1000; //Milliseconds
                             while (true)
                             {
@@ -78,7 +78,7 @@ namespace Pelmevia.Cloud.Inventory.API
                                 fullReset -= 1000;
                                 if (fullReset <= 0)
                                     break;
-                                Console.WriteLine(string.Format("Total delay is {0} seconds. MILLISECOND(s) delay remaining is {1}...", tsSleep.Seconds, fullReset));
+                                Console.WriteLine(string.Format("Total delay is {0} seconds. MILLISECOND(s) delay remaining is {1}...", tsSleep.TotalSeconds, fullReset));
                             }
                             retryState.shouldRetryTask = true; //retry task
                             r = default(T);
@@ -129,6 +129,7 @@ namespace Pelmevia.Cloud.Inventory.API
             }
             catch (Exception)
             {
+                throw;
             }
             return client;
         }

@@ -13,7 +13,7 @@ namespace Pelmevia.Cloud.Inventory.API
         public string ItemNumber { get; set; }
 
         [Newtonsoft.Json.JsonProperty("SiteName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public string SiteName { get; set; }
+        public new string SiteName { get { return base.SiteName; } set { base.SiteName = value; } }
 
         [Newtonsoft.Json.JsonProperty("ParentContainerId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string ParentContainerId { get; set; }

@@ -668,7 +668,7 @@ namespace Pelmevia.Cloud.Inventory.API {
         
         CONTAINER_TRACKBY_IGNORED_INFO_MSG = -67102,
         
-        CONTAINER_TRACKBY_BAD_QUANTITY_ERROR = -67102,
+        CONTAINER_TRACKBY_BAD_QUANTITY_ERROR = -67101,
         
         EXTRA_QTY_TRACKBY_TYPES_IGNORED_INFO_MSG = -67100,
         
