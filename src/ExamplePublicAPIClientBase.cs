@@ -145,8 +145,8 @@ namespace Pelmevia.Cloud.Inventory.API
             ProductInfoHeaderValue productValue = null;
             try
             {
-                var asmName = System.Reflection.Assembly.GetExecutingAssembly();
-                System.Version version = asmName.GetName().Version;
+                var assembly = System.Reflection.Assembly.GetExecutingAssembly();
+                System.Version version = assembly.GetName().Version;
                 productValue = new ProductInfoHeaderValue(agentName, version.ToString());
             }
             catch (Exception) { }
@@ -215,7 +215,7 @@ namespace Pelmevia.Cloud.Inventory.API
                 {
                     if (headers.Where(v => !string.IsNullOrEmpty(v.Scheme) && PelmeviaOverloadHeader.StartsWith(v.Scheme)).Any())
                     {
-                        var internalHeaders = response.Headers.ToDictionary(h_ => h_.Key, h_ => h_.Value);
+                        var internalHeaders = response.Headers.ToDictionary(h => h.Key, h => h.Value);
                         throw new SwaggerException("Pelmevia Server responded with overload", "429", string.Empty, internalHeaders, null);
                     }
                 }
@@ -333,11 +333,11 @@ namespace Pelmevia.Cloud.Inventory.API
             var retryState = new RetryState<T>();
             retryState.shouldRetryTask = false;
             T r = default(T);
-            for (int counter1 = 1; counter1 <= 2; counter1++)
+            for (int attempt = 1; attempt <= 2; attempt++)
             {
                 try
                 {
-                    if (counter1 == 1 || retryState.shouldRetryTask)
+                    if (attempt == 1 || retryState.shouldRetryTask)
                     {
                         r = await task();
                         return r;
