@@ -56,7 +56,6 @@ namespace Pelmevia.Cloud.Inventory.API
 
         private static T HandleStatusCode<T>(string httpCode, string response, SwaggerException innerEx, ref RetryState<T> retryState)
         {
-            T r = default(T);
             try
             {
                 switch (httpCode)
@@ -81,8 +80,7 @@ namespace Pelmevia.Cloud.Inventory.API
                                 Console.WriteLine(string.Format("Total delay is {0} seconds. MILLISECOND(s) delay remaining is {1}...", tsSleep.TotalSeconds, fullReset));
                             }
                             retryState.shouldRetryTask = true; //retry task
-                            r = default(T);
-                            return r;
+                            return default(T);
                         }
                         else
                             throw new ApplicationException("HTTP status code " + httpCode + " is not handled");
@@ -339,14 +337,12 @@ namespace Pelmevia.Cloud.Inventory.API
                 {
                     if (attempt == 1 || retryState.shouldRetryTask)
                     {
-                        r = await task();
-                        return r;
+                        return await task();
                     }
                 }
                 catch (SwaggerException ex)
                 {
-                    int httpCode = ex.StatusCode;
-                    r = HandleStatusCode(httpCode.ToString(), ex.Response, ex, ref retryState);
+                    r = HandleStatusCode(ex.StatusCode.ToString(), ex.Response, ex, ref retryState);
                 }
             }
             return r;
@@ -365,7 +361,7 @@ namespace Pelmevia.Cloud.Inventory.API
             {
                 double.TryParse(sValue.Substring(PelmeviaOverloadHeader.Length), out timespanseconds);
             }
-            return new TimeSpan((long)(10000000 * timespanseconds));
+            return new TimeSpan((long)(TimeSpan.TicksPerSecond * timespanseconds));
         }
 
         /// <summary>
